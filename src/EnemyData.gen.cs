@@ -1,8 +1,190 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Google2u
 {
+/// <summary>
+/// One enemy row. Type, name and the three text columns are '|'-separated lists; name holds Japanese
+/// at position 0 and English at position 1. Numeric columns fall back to 0 when parsing fails.
+/// </summary>
+[System.Serializable]
+public class EnemyDataRow : IGoogle2uRow
+{
+	public int _index;
+	public int _sprID;
+	public List<string> _type;
+	public List<string> _name;
+	public int _hp;
+	public int _atk;
+	public int _def;
+	public int _exp;
+	public int _spd;
+	public List<string> _skl;
+	public List<string> _drop;
+	public List<string> _des;
+	public EnemyDataRow(string __ID, string __index, string __sprID, string __type, string __name, string __hp, string __atk, string __def, string __exp, string __spd, string __skl, string __drop, string __des)
+	{
+		_type = new List<string>();;
+		_name = new List<string>();;
+		_skl = new List<string>();;
+		_drop = new List<string>();;
+		_des = new List<string>();;
+		int temp_index;
+		if(!Int32.TryParse(__index, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_index))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _index string: " + __index + " to int");
+		}
+		else
+		{
+			_index = temp_index;
+		}
+		int temp_sprID;
+		if(!Int32.TryParse(__sprID, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_sprID))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _sprID string: " + __sprID + " to int");
+		}
+		else
+		{
+			_sprID = temp_sprID;
+		}
+		string[] Arrtype = __type.Split("|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		for(int i_type = 0; i_type < Arrtype.Length; ++i_type)
+		{
+			_type.Add(Arrtype[i_type].Trim());
+		}
+		string[] Arrname = __name.Split("|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		for(int i_name = 0; i_name < Arrname.Length; ++i_name)
+		{
+			_name.Add(Arrname[i_name].Trim());
+		}
+		int temp_hp;
+		if(!Int32.TryParse(__hp, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_hp))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _hp string: " + __hp + " to int");
+		}
+		else
+		{
+			_hp = temp_hp;
+		}
+		int temp_atk;
+		if(!Int32.TryParse(__atk, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_atk))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _atk string: " + __atk + " to int");
+		}
+		else
+		{
+			_atk = temp_atk;
+		}
+		int temp_def;
+		if(!Int32.TryParse(__def, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_def))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _def string: " + __def + " to int");
+		}
+		else
+		{
+			_def = temp_def;
+		}
+		int temp_exp;
+		if(!Int32.TryParse(__exp, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_exp))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _exp string: " + __exp + " to int");
+		}
+		else
+		{
+			_exp = temp_exp;
+		}
+		int temp_spd;
+		if(!Int32.TryParse(__spd, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_spd))
+		{
+			UnityEngine.Debug.LogError("Failed To Convert _spd string: " + __spd + " to int");
+		}
+		else
+		{
+			_spd = temp_spd;
+		}
+		string[] Arrskl = __skl.Split("|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		for(int i_skl = 0; i_skl < Arrskl.Length; ++i_skl)
+		{
+			_skl.Add(Arrskl[i_skl].Trim());
+		}
+		string[] Arrdrop = __drop.Split("|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		for(int i_drop = 0; i_drop < Arrdrop.Length; ++i_drop)
+		{
+			_drop.Add(Arrdrop[i_drop].Trim());
+		}
+		string[] Arrdes = __des.Split("|".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+		for(int i_des = 0; i_des < Arrdes.Length; ++i_des)
+		{
+			_des.Add(Arrdes[i_des].Trim());
+		}
+	}
+	public int Length
+	{
+		get { return 12; }
+	}
+	public string this[int i]
+	{
+		get { return GetStringDataByIndex(i); }
+	}
+	public string GetStringDataByIndex(int index)
+	{
+		string data = string.Empty;
+		switch(index){ 
+			case 0: data = _index.ToString(); break;
+			case 1: data = _sprID.ToString(); break;
+			case 2: data = string.Join("|", _type); break;
+			case 3: data = string.Join("|", _name); break;
+			case 4: data = _hp.ToString(); break;
+			case 5: data = _atk.ToString(); break;
+			case 6: data = _def.ToString(); break;
+			case 7: data = _exp.ToString(); break;
+			case 8: data = _spd.ToString(); break;
+			case 9: data = string.Join("|", _skl); break;
+			case 10: data = string.Join("|", _drop); break;
+			case 11: data = string.Join("|", _des); break;
+			default: break;
+		}
+		return data;
+	}
+	public string GetStringData(string colID)
+	{
+		string data = string.Empty;
+		switch(colID){ 
+			case "index": data = _index.ToString(); break;
+			case "sprID": data = _sprID.ToString(); break;
+			case "type": data = string.Join("|", _type); break;
+			case "name": data = string.Join("|", _name); break;
+			case "hp": data = _hp.ToString(); break;
+			case "atk": data = _atk.ToString(); break;
+			case "def": data = _def.ToString(); break;
+			case "exp": data = _exp.ToString(); break;
+			case "spd": data = _spd.ToString(); break;
+			case "skl": data = string.Join("|", _skl); break;
+			case "drop": data = string.Join("|", _drop); break;
+			case "des": data = string.Join("|", _des); break;
+			default: break;
+		}
+		return data;
+	}
+	public override string ToString()
+	{
+		string result = string.Empty;
+		result += "{index : " + _index.ToString() + "} ";
+		result += "{sprID : " + _sprID.ToString() + "} ";
+		result += "{type : " + string.Join("|", _type) + "} ";
+		result += "{name : " + string.Join("|", _name) + "} ";
+		result += "{hp : " + _hp.ToString() + "} ";
+		result += "{atk : " + _atk.ToString() + "} ";
+		result += "{def : " + _def.ToString() + "} ";
+		result += "{exp : " + _exp.ToString() + "} ";
+		result += "{spd : " + _spd.ToString() + "} ";
+		result += "{skl : " + string.Join("|", _skl) + "} ";
+		result += "{drop : " + string.Join("|", _drop) + "} ";
+		result += "{des : " + string.Join("|", _des) + "} ";
+		return result;
+	}
+}
 /// <summary>
 /// Singleton table of enemy rows built once from literal spreadsheet values. Each row is reached
 /// either by its string id or by its rowIds value, which doubles as its list position.
@@ -172,7 +354,7 @@ public sealed class EnemyData : IGoogle2uDB
 	/// <summary>
 	/// Enum.Parse is case-sensitive here and throws ArgumentException for an unknown or empty name,
 	/// which is logged, and the method then returns null. A null argument throws
-	/// ArgumentNullException, which this catch does not handle.
+	/// ArgumentNullException, an ArgumentException too, so it is logged the same way and gives null.
 	/// </summary>
 	public IGoogle2uRow GetGenRow (string in_RowString)
 	{
@@ -188,8 +370,8 @@ public sealed class EnemyData : IGoogle2uDB
 	}
 
 	/// <summary>
-	/// List indexing throws ArgumentOutOfRangeException, not KeyNotFoundException, so an
-	/// out-of-range enum value cast from int escapes this catch and propagates to the caller.
+	/// An out-of-range enum value cast from int makes the list indexing throw
+	/// ArgumentOutOfRangeException, which is logged, and the method then returns null.
 	/// </summary>
 	public IGoogle2uRow GetGenRow (rowIds in_RowID)
 	{
@@ -197,7 +379,7 @@ public sealed class EnemyData : IGoogle2uDB
 		try{
 			Row = Rows[(int)in_RowID];
 		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
+		catch(System.ArgumentOutOfRangeException e)
 		{
 			UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 		}
@@ -205,8 +387,8 @@ public sealed class EnemyData : IGoogle2uDB
 	}
 
 	/// <summary>
-	/// Same lookup as GetGenRow but typed. The same out-of-range behaviour applies: the exception
-	/// propagates instead of returning null.
+	/// Same lookup as GetGenRow but typed. The same out-of-range behaviour applies: it is logged
+	/// and null is returned.
 	/// </summary>
 	public EnemyDataRow GetRow(rowIds in_RowID)
 	{
@@ -214,7 +396,7 @@ public sealed class EnemyData : IGoogle2uDB
 		try{
 			Row = Rows[(int)in_RowID];
 		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
+		catch(System.ArgumentOutOfRangeException e)
 		{
 			UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 		}

@@ -60,10 +60,9 @@ public class EnemySklDataRow : IGoogle2uRow
 		string data = string.Empty;
 		switch(index){ 
 			case 0: data = _index.ToString(); break;
-			// List<string>.ToString returns the type name, not the contents, so list columns do
-			// not round-trip through these accessors.
-			case 1: data = _name.ToString(); break;
-			case 2: data = _des.ToString(); break;
+			// List columns read back as read: the items joined with '|'.
+			case 1: data = string.Join("|", _name); break;
+			case 2: data = string.Join("|", _des); break;
 			// An unknown index or column id yields an empty string instead of throwing.
 			default: break;
 		}
@@ -74,8 +73,8 @@ public class EnemySklDataRow : IGoogle2uRow
 		string data = string.Empty;
 		switch(colID){ 
 			case "index": data = _index.ToString(); break;
-			case "name": data = _name.ToString(); break;
-			case "des": data = _des.ToString(); break;
+			case "name": data = string.Join("|", _name); break;
+			case "des": data = string.Join("|", _des); break;
 			default: break;
 		}
 		return data;
@@ -84,8 +83,8 @@ public class EnemySklDataRow : IGoogle2uRow
 	{
 		string result = string.Empty;
 		result += "{index : " + _index.ToString() + "} ";
-		result += "{name : " + _name.ToString() + "} ";
-		result += "{des : " + _des.ToString() + "} ";
+		result += "{name : " + string.Join("|", _name) + "} ";
+		result += "{des : " + string.Join("|", _des) + "} ";
 		return result;
 	}
 }
@@ -141,7 +140,7 @@ public sealed class EnemySklData : IGoogle2uDB
 		try{
 			Row = Rows[(int)in_RowID];
 		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
+		catch(System.ArgumentOutOfRangeException e)
 		{
 			UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 		}
@@ -154,7 +153,7 @@ public sealed class EnemySklData : IGoogle2uDB
 		try{
 			Row = Rows[(int)in_RowID];
 		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
+		catch(System.ArgumentOutOfRangeException e)
 		{
 			UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
 		}

@@ -134,17 +134,16 @@ public class EqpDataRow : IGoogle2uRow
 		switch(index){ 
 			case 0: data = _index.ToString(); break;
 			case 1: data = _sprID.ToString(); break;
-			case 2: data = _name.ToString(); break;
-			case 3: data = _des.ToString(); break;
+			case 2: data = string.Join("|", _name); break;
+			case 3: data = string.Join("|", _des); break;
 			case 4: data = _eqpType.ToString(); break;
 			case 5: data = _durability.ToString(); break;
 			case 6: data = _atk.ToString(); break;
 			case 7: data = _rAtk.ToString(); break;
 			case 8: data = _def.ToString(); break;
-			case 9: data = _mod.ToString(); break;
-			// Formats with the current culture, so a float may print with a comma decimal
-			// separator even though it was parsed invariantly.
-			case 10: data = _modRate.ToString(); break;
+			case 9: data = string.Join("|", _mod); break;
+			// Formats with the invariant culture, as it was parsed.
+			case 10: data = _modRate.ToString(CultureInfo.InvariantCulture); break;
 			default: break;
 		}
 		return data;
@@ -155,15 +154,15 @@ public class EqpDataRow : IGoogle2uRow
 		switch(colID){ 
 			case "index": data = _index.ToString(); break;
 			case "sprID": data = _sprID.ToString(); break;
-			case "name": data = _name.ToString(); break;
-			case "des": data = _des.ToString(); break;
+			case "name": data = string.Join("|", _name); break;
+			case "des": data = string.Join("|", _des); break;
 			case "eqpType": data = _eqpType.ToString(); break;
 			case "durability": data = _durability.ToString(); break;
 			case "atk": data = _atk.ToString(); break;
 			case "rAtk": data = _rAtk.ToString(); break;
 			case "def": data = _def.ToString(); break;
-			case "mod": data = _mod.ToString(); break;
-			case "modRate": data = _modRate.ToString(); break;
+			case "mod": data = string.Join("|", _mod); break;
+			case "modRate": data = _modRate.ToString(CultureInfo.InvariantCulture); break;
 			default: break;
 		}
 		return data;
@@ -173,15 +172,15 @@ public class EqpDataRow : IGoogle2uRow
 		string result = string.Empty;
 		result += "{index : " + _index.ToString() + "} ";
 		result += "{sprID : " + _sprID.ToString() + "} ";
-		result += "{name : " + _name.ToString() + "} ";
-		result += "{des : " + _des.ToString() + "} ";
+		result += "{name : " + string.Join("|", _name) + "} ";
+		result += "{des : " + string.Join("|", _des) + "} ";
 		result += "{eqpType : " + _eqpType.ToString() + "} ";
 		result += "{durability : " + _durability.ToString() + "} ";
 		result += "{atk : " + _atk.ToString() + "} ";
 		result += "{rAtk : " + _rAtk.ToString() + "} ";
 		result += "{def : " + _def.ToString() + "} ";
-		result += "{mod : " + _mod.ToString() + "} ";
-		result += "{modRate : " + _modRate.ToString() + "} ";
+		result += "{mod : " + string.Join("|", _mod) + "} ";
+		result += "{modRate : " + _modRate.ToString(CultureInfo.InvariantCulture) + "} ";
 		return result;
 	}
 }
