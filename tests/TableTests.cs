@@ -35,6 +35,7 @@ public class TableTests
 		Assert.Equal(new[] { "fire", "ice" }, row._mod);
 		Assert.Equal("Weapon", row._eqpType);
 		Assert.Equal(0.25f, row._modRate);
+		Assert.Equal(new[] { "剣|Sword", "鋭い|Sharp", "fire|ice" }, new[] { row[2], row.GetStringData("des"), row.GetStringData("mod") });
 	}
 
 	[Fact]
