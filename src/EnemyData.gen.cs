@@ -25,11 +25,11 @@ public class EnemyDataRow : IGoogle2uRow
 	public List<string> _des;
 	public EnemyDataRow(string __ID, string __index, string __sprID, string __type, string __name, string __hp, string __atk, string __def, string __exp, string __spd, string __skl, string __drop, string __des)
 	{
-		_type = new List<string>();;
-		_name = new List<string>();;
-		_skl = new List<string>();;
-		_drop = new List<string>();;
-		_des = new List<string>();;
+		_type = new List<string>();
+		_name = new List<string>();
+		_skl = new List<string>();
+		_drop = new List<string>();
+		_des = new List<string>();
 		int temp_index;
 		if(!Int32.TryParse(__index, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_index))
 		{

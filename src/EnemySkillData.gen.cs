@@ -20,8 +20,8 @@ public class EnemySklDataRow : IGoogle2uRow
 	/// </summary>
 	public EnemySklDataRow(string __ID, string __index, string __name, string __des)
 	{
-		_name = new List<string>();;
-		_des = new List<string>();;
+		_name = new List<string>();
+		_des = new List<string>();
 		int temp_index;
 		if(!Int32.TryParse(__index, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_index))
 		{

@@ -28,9 +28,9 @@ public class EqpDataRow : IGoogle2uRow
 	/// </summary>
 	public EqpDataRow(string __ID, string __index, string __sprID, string __name, string __des, string __eqpType, string __durability, string __atk, string __rAtk, string __def, string __mod, string __modRate)
 	{
-		_name = new List<string>();;
-		_des = new List<string>();;
-		_mod = new List<string>();;
+		_name = new List<string>();
+		_des = new List<string>();
+		_mod = new List<string>();
 		int temp_index;
 		if(!Int32.TryParse(__index, NumberStyles.Any, CultureInfo.InvariantCulture, out temp_index))
 		{
