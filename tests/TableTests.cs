@@ -108,7 +108,7 @@ public class LoggedErrorTests
 	[Fact]
 	public void IdOutsideTableLogsOneErrorAndGivesNull()
 	{
-		EnemySklDataRow row = EnemySklData.Instance.GetRow(0);
+		EnemySklDataRow row = EnemySklData.Instance.GetRow(EnemySklData.rowIds.plantGrass);
 		Assert.Single(LoggedBy(() => row = EnemySklData.Instance.GetRow((EnemySklData.rowIds)99)));
 		Assert.Null(row);
 	}
